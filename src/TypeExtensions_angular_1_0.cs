@@ -1,6 +1,7 @@
 using System;
 using Microsoft.FSharp.Core;
 using FunScript;
+using ng = FunScript.TypeScript.ng;
 
 /// <summary>
 /// F# code sees these static methods as properties on the framework's types through the source
