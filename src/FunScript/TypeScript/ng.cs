@@ -1,14 +1,14 @@
 namespace FunScript.TypeScript.ng
 {
     /// <summary>
-    /// A JavaScript promise that angular hands to the caller; read only through the bindings.
+    /// A JavaScript promise that angular hands to the caller; reached only through the bindings.
     /// </summary>
     public interface IPromise<T>
     {
     }
 
     /// <summary>
-    /// A deferred object of angular's $q; its promise is read through the bindings.
+    /// A deferred object of angular's $q; its promise is read and set through the bindings.
     /// </summary>
     public interface IDeferred<T>
     {
