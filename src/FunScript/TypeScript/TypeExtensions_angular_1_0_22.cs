@@ -1,7 +1,6 @@
 namespace FunScript.TypeScript
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     using FunScript.TypeScript.ng;
 
