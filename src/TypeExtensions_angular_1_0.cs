@@ -28,7 +28,7 @@ public static class TypeExtensions_angular_1_0
     [CompilationArgumentCounts(new [] { 1, 1 })]
     [CompilationSourceName("set_promise")]
     [JSEmitInline("({0}.promise)")]
-    public static void bc<T>(ng.IDeferred<T> __, ng.IPromise<T> v)
+    public static void bc<T>(ng.IDeferred<T> i, ng.IPromise<T> v)
     {
         throw new Exception("never");
     }
@@ -44,7 +44,7 @@ public static class TypeExtensions_angular_1_0
     [CompilationArgumentCounts(new [] { 1, 1 })]
     [CompilationSourceName("set_data")]
     [JSEmitInline("({0}.data)")]
-    public static void cj<T>(ng.IHttpPromiseCallbackArg<T> __, T v)
+    public static void cj<T>(ng.IHttpPromiseCallbackArg<T> i, T v)
     {
         throw new Exception("never");
     }
@@ -63,7 +63,7 @@ public static class TypeExtensions_angular_1_0
     [CompilationArgumentCounts(new [] { 1, 1 })]
     [CompilationSourceName("set_status")]
     [JSEmitInline("({0}.status)")]
-    public static void cl<T>(ng.IHttpPromiseCallbackArg<T> __, double v)
+    public static void cl<T>(ng.IHttpPromiseCallbackArg<T> i, double v)
     {
         throw new Exception("never");
     }
@@ -82,7 +82,7 @@ public static class TypeExtensions_angular_1_0
     [CompilationArgumentCounts(new [] { 1, 1 })]
     [CompilationSourceName("set_headers")]
     [JSEmitInline("({0}.headers)")]
-    public static void cn<T>(ng.IHttpPromiseCallbackArg<T> __, Func<string, string> v)
+    public static void cn<T>(ng.IHttpPromiseCallbackArg<T> i, Func<string, string> v)
     {
         throw new Exception("never");
     }
@@ -98,7 +98,7 @@ public static class TypeExtensions_angular_1_0
     [CompilationArgumentCounts(new [] { 1, 1 })]
     [CompilationSourceName("set_config")]
     [JSEmitInline("({0}.config)")]
-    public static void cp<T>(ng.IHttpPromiseCallbackArg<T> __, ng.IRequestConfig v)
+    public static void cp<T>(ng.IHttpPromiseCallbackArg<T> i, ng.IRequestConfig v)
     {
         throw new Exception("never");
     }

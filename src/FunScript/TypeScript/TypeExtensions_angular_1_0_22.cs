@@ -20,7 +20,7 @@ namespace FunScript.TypeScript
         }
         
         [JSEmitInline("({0}.promise)")]
-        public static void set_promise<T>(this IDeferred<T> __, IPromise<T> v)
+        public static void set_promise<T>(this IDeferred<T> i, IPromise<T> v)
         {
             throw new Exception("never");
         }

@@ -22,7 +22,7 @@ namespace FunScript.TypeScript
         }
         
         [JSEmitInline("({0}.data)")]
-        public static void set_data<T>(this IHttpPromiseCallbackArg<T> __, T v)
+        public static void set_data<T>(this IHttpPromiseCallbackArg<T> i, T v)
         {
             throw new Exception("never");
         }
@@ -37,7 +37,7 @@ namespace FunScript.TypeScript
         }
         
         [JSEmitInline("({0}.status)")]
-        public static void set_status<T>(this IHttpPromiseCallbackArg<T> __, double v)
+        public static void set_status<T>(this IHttpPromiseCallbackArg<T> i, double v)
         {
             throw new Exception("never");
         }
@@ -52,7 +52,7 @@ namespace FunScript.TypeScript
         }
         
         [JSEmitInline("({0}.headers)")]
-        public static void set_headers<T>(this IHttpPromiseCallbackArg<T> __, Func<string, string> v)
+        public static void set_headers<T>(this IHttpPromiseCallbackArg<T> i, Func<string, string> v)
         {
             throw new Exception("never");
         }
@@ -64,7 +64,7 @@ namespace FunScript.TypeScript
         }
         
         [JSEmitInline("({0}.config)")]
-        public static void set_config<T>(this IHttpPromiseCallbackArg<T> __, IRequestConfig v)
+        public static void set_config<T>(this IHttpPromiseCallbackArg<T> i, IRequestConfig v)
         {
             throw new Exception("never");
         }
